@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class labelKeycontroller : MonoBehaviour {
+
+	void Start () {
+
+	}
+
+	void Update () {
+		UILabel lbl = GetComponent<UILabel> ();
+		// Concatenation turns the count into text, e.g. 3 becomes "3"; this runs every frame.
+		string txt = CoinController.keyCount + string.Empty;
+		lbl.text = txt;
+	}
+}
