@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class CoinController : MonoBehaviour {
+
+	public static int keyCount;
+}
