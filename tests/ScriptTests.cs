@@ -81,12 +81,11 @@ public class ScriptTests {
 	[Fact]
 	public void ExitQuitsHalfAGameSecondLater ()
 	{
-		(adReady, adsShown, hasQuit, Time.timeScale) = (false, 0, false, 0);
+		(adReady, adsShown, hasQuit, Time.timeScale) = (false, 0, false, 0.5f);
 		Send (Add<buttonExitGame> ());
-		Time.Pass (1);
+		Time.Pass (0.9f);
 		Assert.Equal ((1, false), (adsShown, hasQuit));
-		Time.timeScale = 1;
-		Time.Pass (0.5f);
+		Time.Pass (0.2f);
 		Assert.True (hasQuit);
 	}
 
