@@ -9,7 +9,6 @@ public class labelKeycontroller : MonoBehaviour {
 	void Update () {
 		UILabel lbl = GetComponent<UILabel> ();
 		// Concatenation turns the count into text, e.g. 3 becomes "3"; this runs every frame.
-		string txt = CoinController.keyCount + string.Empty;
-		lbl.text = txt;
+		lbl.text = CoinController.keyCount + string.Empty;
 	}
 }
